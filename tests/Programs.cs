@@ -26,7 +26,7 @@ namespace Tests
         }
 
         // Reads the program's output up to the first line that holds text, failing after a minute.
-        public static string ReadUntil(Process process, string text)
+        public static void ReadUntil(Process process, string text)
         {
             Task<string> read = Task.Run(() =>
             {
@@ -41,7 +41,6 @@ namespace Tests
             });
             Assert.True(read.Wait(60000), "no \"" + text + "\" within a minute");
             Assert.Contains(text, read.Result);
-            return read.Result;
         }
 
         public static void End(Process process)

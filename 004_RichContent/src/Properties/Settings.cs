@@ -14,13 +14,13 @@ namespace RichContent.Properties {
                 // instance.
                 if ((Settings.m_Value == null)) {
                     global::System.Threading.Monitor.Enter(m_SyncObject);
-                    if ((Settings.m_Value == null)) {
-                        try {
+                    try {
+                        if ((Settings.m_Value == null)) {
                             Settings.m_Value = new Settings();
                         }
-                        finally {
-                            global::System.Threading.Monitor.Exit(m_SyncObject);
-                        }
+                    }
+                    finally {
+                        global::System.Threading.Monitor.Exit(m_SyncObject);
                     }
                 }
                 return Settings.m_Value;

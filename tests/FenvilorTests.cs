@@ -12,7 +12,7 @@ namespace Tests
         {
             // Program waits for a key, which Mono gives it only in a terminal: script provides one.
             Process fenvilor = Programs.Start("script",
-                "-qfc \"mono " + Programs.Exe("002_Fenvilor", "Fenvilor") + "\" /dev/null");
+                "-qfc \"mono " + Programs.Exe("Fenvilor") + "\" /dev/null");
             try
             {
                 Programs.ReadUntil(fenvilor, "The trade recording service is available.");

@@ -8,11 +8,11 @@ namespace Tests
         [Fact]
         public void ClientPrintsTheGreetingOfTheRunningService()
         {
-            Process service = Programs.Start("mono", Programs.Exe("003_Service", "Service"));
+            Process service = Programs.Start("mono", Programs.Exe("Service"));
             try
             {
                 Programs.ReadUntil(service, "Hello World Service is up.");
-                Process client = Programs.Start("mono", Programs.Exe("001_Client", "Client"));
+                Process client = Programs.Start("mono", Programs.Exe("Client"));
                 Assert.Contains("Hi Buddy!", client.StandardOutput.ReadToEnd());
                 service.StandardInput.WriteLine();
                 Assert.True(service.WaitForExit(30000), "the service did not end on Enter");

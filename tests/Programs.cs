@@ -19,10 +19,10 @@ namespace Tests
             return Process.Start(start);
         }
 
-        public static string Exe(string part, string name)
+        public static string Exe(string name)
         {
             return Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
-                "../../../..", part, "src/bin/Debug/net48", name + ".exe"));
+                "../../../..", name, "bin/Debug/net48", name + ".exe"));
         }
 
         // Reads the program's output up to the first line that holds text, failing after a minute.

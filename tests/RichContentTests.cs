@@ -11,7 +11,7 @@ namespace Tests
         public void TheWindowsCompiledLayoutIsInTheProgramsResources()
         {
             // WPF can't open the window here: check that the layout its InitializeComponent loads is built in.
-            Assembly program = Assembly.LoadFile(Programs.Exe("004_RichContent", "RichContent"));
+            Assembly program = Assembly.LoadFile(Programs.Exe("RichContent"));
             using (ResourceReader resources = new ResourceReader(program.GetManifestResourceStream("RichContent.g.resources")))
             {
                 IDictionaryEnumerator entry = resources.GetEnumerator();

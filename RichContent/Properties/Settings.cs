@@ -12,10 +12,10 @@ namespace RichContent.Properties {
                 // The outer check skips the lock once the instance exists, and the inner check
                 // stops a second thread that was waiting on the lock from creating another
                 // instance.
-                if ((Settings.m_Value == null)) {
+                if (Settings.m_Value == null) {
                     global::System.Threading.Monitor.Enter(m_SyncObject);
                     try {
-                        if ((Settings.m_Value == null)) {
+                        if (Settings.m_Value == null) {
                             Settings.m_Value = new Settings();
                         }
                     }
